@@ -31,8 +31,8 @@ namespace Function_Aproximation
       // Log X axis spreads early iterations, where error changes fastest; iteration values must be
       // positive.
       panel.XAxis.Type = AxisType.Log;
-      zgc.Refresh();
       panel.AxisChange();
+      zgc.Refresh();
       return graph;
     }
   }

@@ -85,12 +85,12 @@ namespace Function_Aproximation
     public LineItem zobrazGraf(PointPairList list)
     {
       GraphPane panel = zgc.GraphPane;
-      zgc.Refresh();
       zgc.AxisChange();
       // Index 0 holds the clicked points, so any curve at index 1 is the previous fitted curve and
       // is replaced here.
       if (panel.CurveList.Count() > 1) panel.CurveList.RemoveAt(1);
       LineItem graph =panel.AddCurve("", list, System.Drawing.Color.Blue, SymbolType.None);
+      zgc.Refresh();
       return graph;
     }
 
