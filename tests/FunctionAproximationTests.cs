@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using Function_Aproximation;
 using NeuralNetworks.Networks;
 using Xunit;
 using ZedGraph;
