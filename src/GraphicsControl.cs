@@ -89,11 +89,13 @@ namespace Function_Aproximation
                 else
                     h = Color.Blue;
 
+                z.Dispose();
                 z = new SolidBrush(h);
                 // Reads the stored fractions back against the current size, so point positions
                 // stay relative to the panel.
                 g.FillEllipse(z, (int)(b[0] * this.Width), (int)(b[1] * this.Height), 7, 7);
             }
+            z.Dispose();
 
         }
 
