@@ -51,10 +51,7 @@ namespace Function_Aproximation
         protected override void OnMouseClick(MouseEventArgs e)
         {
             //prida bod pri stlaceni laveho alebo praveho tlacidla
-            int x, y;
             int h = 0;
-            x = e.X;
-            y = e.Y;
 
             if (e.Button == MouseButtons.Left)
                 h = 0;
@@ -69,7 +66,7 @@ namespace Function_Aproximation
 
             // Coordinates are stored as fractions of the current size, e.g. a click at (360, 120)
             // on the 720x480 panel becomes (0.5, 0.25), with class 0 for left and 1 for right.
-            points.Add(new double[] { (double)x / (double)this.Width, (double)y / (double)this.Height, h });
+            points.Add(new double[] { (double)e.X / this.Width, (double)e.Y / this.Height, h });
 
             this.Parent.Refresh();
             this.Refresh();
